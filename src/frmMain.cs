@@ -110,13 +110,13 @@ namespace ReadCertificate
                 txtEmail.Text = data.alternative.Email;
 
                 // With a single certificate, certificates[1] throws and the exception is
-                // swallowed. txtSerial1 is already filled by then, but data.serial1 and
-                // data.serial2 keep their previous values.
+                // swallowed. txtSerial1 and data.serial1 are already filled by then; txtSerial2
+                // and data.serial2 stay empty.
                 try
                 {
                     txtSerial1.Text = certificates[0].SerialNumber;
-                    txtSerial2.Text = certificates[1].SerialNumber;
                     data.serial1 = certificates[0].SerialNumber;
+                    txtSerial2.Text = certificates[1].SerialNumber;
                     data.serial2 = certificates[1].SerialNumber;
                 }
                 catch

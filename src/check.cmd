@@ -1,0 +1,2 @@
+certutil -scinfo
+pause
