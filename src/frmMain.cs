@@ -54,9 +54,15 @@ namespace ReadCertificate
                 Classes.Services.StartService("CERTPROPSVC", 0);
 
                 // This blocks the UI thread until the service reports Running. The start is
-                // reissued every 4 seconds, with no upper limit on attempts.
+                // reissued every 4 seconds, at most 5 times; then the load stops with a message.
+                var attempts = 0;
                 while (Classes.Services.GetServicesStatus("CERTPROPSVC") != ServiceControllerStatus.Running)
                 {
+                    if (++attempts > 5)
+                    {
+                        MessageBox.Show("שירות CERTPROPSVC לא עלה, נסה שוב");
+                        return;
+                    }
                     Thread.Sleep(4000);
                     Classes.Services.StartService("CERTPROPSVC", 0);
                 }

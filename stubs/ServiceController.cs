@@ -2,7 +2,8 @@
 // NotImplementedException). It stands for the service manager, the Certificate Propagation service
 // and the card reader behind it: Start() makes the service Running and copies every certificate file
 // (*.cer) in the folder named by the environment variable CARD_READER, the card in the reader, into
-// CurrentUser\My; Stop() makes it Stopped. No CARD_READER, or an empty folder: no card.
+// CurrentUser\My; Stop() makes it Stopped. No CARD_READER, or an empty folder: no card. A service named
+// in the environment variable DISABLED_SERVICES (comma separated) is disabled: Start() throws.
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
@@ -30,6 +31,8 @@ namespace System.ServiceProcess
 
         public void Start()
         {
+            if (Array.IndexOf((Environment.GetEnvironmentVariable("DISABLED_SERVICES") ?? "").Split(','), serviceName) >= 0)
+                throw new InvalidOperationException("Cannot start service " + serviceName + ": it is disabled.");
             statuses[serviceName] = ServiceControllerStatus.Running;
             var reader = Environment.GetEnvironmentVariable("CARD_READER");
             if (String.IsNullOrEmpty(reader))

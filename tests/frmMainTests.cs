@@ -84,6 +84,26 @@ namespace ReadCertificate.Tests
         }
 
         [Fact]
+        public void LoadCard_ServiceThatWontStartEndsInAMessage()
+        {
+            Environment.SetEnvironmentVariable("CARD_READER", card);
+            Environment.SetEnvironmentVariable("DISABLED_SERVICES", "CERTPROPSVC");
+            form.Show();
+            ((NumericUpDown)Find("txtWait")).Value = 0;
+            var messages = 0;
+            var closer = new System.Windows.Forms.Timer { Interval = 500 };
+            closer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(open => open != form).ToList().ForEach(open => { open.Close(); messages++; });
+            closer.Start();
+
+            Click("btnLoadCertificate_Click");
+            closer.Dispose();
+            Environment.SetEnvironmentVariable("DISABLED_SERVICES", null);
+
+            Assert.Equal(1, messages);
+            Assert.Equal("", Find("txtFullName").Text);
+        }
+
+        [Fact]
         public void ClearScreen_EmptiesTheBoxes()
         {
             LoadCard(card);
