@@ -294,11 +294,11 @@ namespace ReadCertificate
         /// fail the field. The result is written into resultTextBox as V on green or X on red, and
         /// is also returned.
         /// </summary>
-        public bool ValidateField(TextBox textBox, TextBox resultTextBox, ValidationType ValidationType, ValidationLanguage language)
+        public bool ValidateField(TextBox textBox, TextBox resultTextBox, ValidationType validationType, ValidationLanguage language)
         {
             var isOK = true;
 
-            switch (ValidationType)
+            switch (validationType)
             {
                 case ValidationType.Text:
                     switch (language)
